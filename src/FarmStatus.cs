@@ -1,0 +1,4 @@
+public class FarmStatus
+{
+	public IncubatorStatus[] Incubators;
+}

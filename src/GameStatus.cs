@@ -1,0 +1,4 @@
+public class GameStatus
+{
+	public FarmStatus FarmStatus;
+}

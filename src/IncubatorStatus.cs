@@ -1,0 +1,6 @@
+using System.Collections.Generic;
+
+public class IncubatorStatus
+{
+	public List<EggBeingIncubated> Eggs;
+}
